@@ -23,8 +23,8 @@ namespace ReestrRazDoc2
             button_ok.Text = "Изменить";
 
             name.Text = _row.Cells["permits_documents_name"].Value.ToString();
-            is_abolition.Checked = Convert.ToBoolean(_row.Cells["permits_documents_is_abolition"].Value);
-            abolition_date.Value = Convert.ToDateTime(_row.Cells["permits_documents_abolition_date"].Value);
+            if (_row.Cells["permits_documents_is_abolition"].Value.ToString().Length > 0) is_abolition.Checked = Convert.ToBoolean(_row.Cells["permits_documents_is_abolition"].Value);
+            if (_row.Cells["permits_documents_abolition_date"].Value.ToString().Length > 5) abolition_date.Value = Convert.ToDateTime(_row.Cells["permits_documents_abolition_date"].Value);
             abolition_act.Text = _row.Cells["permits_documents_abolition_act"].Value.ToString();
         }
     }

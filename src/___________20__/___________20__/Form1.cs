@@ -528,6 +528,7 @@ namespace ReestrRazDoc2
         {
             //Заполнение DataGridView из таблицы
             DGV_objects.Rows.Clear();
+            objectsList.Clear();
             for (int i = 0; i < docs.Rows.Count; i++)
             {
                 try
@@ -906,8 +907,8 @@ namespace ReestrRazDoc2
                     row.Cells["issued_reissuance_doc_series"].Value = docs.Rows[i]["doc_series"];//Заполнение DataGridView
                     row.Cells["issued_reissuance_doc_num"].Value = docs.Rows[i]["doc_num"];//Заполнение DataGridView
                     row.Cells["issued_reissuance_applicant_type"].Value = docs.Rows[i]["applicant_type"];//Заполнение DataGridView
-                    row.Cells["issued_reissuance_applicant_id"].Value = docs.Rows[i]["applicant_id"];//Заполнение DataGridView
-                    row.Cells["issued_reissuance_object_id"].Value = docs.Rows[i]["object_id"];//Заполнение DataGridView
+                    row.Cells["issued_reissuance_applicant_id"].Value = FindSubject(docs.Rows[i]["applicant_type"].ToString(), docs.Rows[i]["applicant_id"].ToString());
+                    row.Cells["issued_reissuance_object_id"].Value = Find(objectsList, docs.Rows[i]["object_id"].ToString());
                 }
                 catch
                 {
@@ -982,7 +983,7 @@ namespace ReestrRazDoc2
                     row.Cells["extend_status"].Value = docs.Rows[i]["status"];//Заполнение DataGridView
                     row.Cells["extend_apply_date"].Value = docs.Rows[i]["apply_date"];//Заполнение DataGridView
                     row.Cells["extend_apply_num"].Value = docs.Rows[i]["apply_num"];//Заполнение DataGridView
-                    row.Cells["extend_permits_organization_id"].Value = docs.Rows[i]["permits_organization_id"];//Заполнение DataGridView
+                    row.Cells["extend_permits_organization_id"].Value = Find(permits_organizationsList, docs.Rows[i]["permits_organization_id"].ToString());
                     row.Cells["extend_is_allowed"].Value = docs.Rows[i]["is_allowed"];//Заполнение DataGridView
                     row.Cells["extend_reason"].Value = docs.Rows[i]["reason"];//Заполнение DataGridView
                     row.Cells["extend_date_from"].Value = docs.Rows[i]["date_from"];//Заполнение DataGridView
