@@ -147,7 +147,7 @@ namespace ReestrRazDoc2
                 myCommand.CommandText = "SELECT @@IDENTITY"; // запрос на выдачу идентификатора последней вставленной записи
                 id = Convert.ToInt32(myCommand.ExecuteScalar());
             }
-            catch (Exception e) { MessageBox.Show("Возникла ошибка добавления:\n" + e, "Ошибка добавления", MessageBoxButtons.OK, MessageBoxIcon.Error); }
+            catch (Exception e) { MessageBox.Show("Возникла ошибка добавления:\n" + e, "Ошибка добавления", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
             finally { myConnection.Close(); }
 
             var row = _dgv.Rows[_dgv.Rows.Add()];
@@ -182,7 +182,7 @@ namespace ReestrRazDoc2
 
                 myCommand.ExecuteNonQuery();
             }
-            catch (Exception e) { MessageBox.Show("Возникла ошибка редактирования:\n" + e, "Ошибка добавления", MessageBoxButtons.OK, MessageBoxIcon.Error); }
+            catch (Exception e) { MessageBox.Show("Возникла ошибка редактирования:\n" + e, "Ошибка добавления", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
             finally { myConnection.Close(); }
 
             ZapolnenieStr(_row);

@@ -78,7 +78,7 @@ namespace ReestrRazDoc2
                 cmd.CommandText = "SELECT @@IDENTITY"; // запрос на выдачу идентификатора последней вставленной записи
                 id = Convert.ToInt32(cmd.ExecuteScalar());
             }
-            catch (Exception e) { MessageBox.Show("Возникла ошибка добавления:\n" + e, "Ошибка добавления", MessageBoxButtons.OK, MessageBoxIcon.Error); }
+            catch (Exception e) { MessageBox.Show("Возникла ошибка добавления:\n" + e, "Ошибка добавления", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
             finally { conn.Close(); }
 
             var row = _dgv.Rows[_dgv.Rows.Add()];
@@ -103,7 +103,7 @@ namespace ReestrRazDoc2
                 cmd.Parameters.AddWithValue("@id", _row.Cells["permits_organizations_id"].Value);
                 cmd.ExecuteNonQuery();
             }
-            catch (Exception e) { MessageBox.Show("Возникла ошибка редактирования:\n" + e, "Ошибка добавления", MessageBoxButtons.OK, MessageBoxIcon.Error); }
+            catch (Exception e) { MessageBox.Show("Возникла ошибка редактирования:\n" + e, "Ошибка добавления", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
             finally { conn.Close(); }
 
             ZapolnenieStr(_row);

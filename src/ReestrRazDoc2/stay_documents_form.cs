@@ -107,7 +107,7 @@ namespace ReestrRazDoc2
                 cmd.CommandText = "SELECT @@IDENTITY"; // запрос на выдачу идентификатора последней вставленной записи
                 id = Convert.ToInt32(cmd.ExecuteScalar());
             }
-            catch (Exception e) { MessageBox.Show("Возникла ошибка добавления:\n" + e, "Ошибка добавления", MessageBoxButtons.OK, MessageBoxIcon.Error); }
+            catch (Exception e) { MessageBox.Show("Возникла ошибка добавления:\n" + e, "Ошибка добавления", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
             finally { conn.Close(); }
 
             var row = _dgv.Rows[_dgv.Rows.Add()];
@@ -137,7 +137,7 @@ namespace ReestrRazDoc2
 
                 cmd.ExecuteNonQuery();
             }
-            catch (Exception e) { MessageBox.Show("Возникла ошибка редактирования:\n" + e, "Ошибка добавления", MessageBoxButtons.OK, MessageBoxIcon.Error); }
+            catch (Exception e) { MessageBox.Show("Возникла ошибка редактирования:\n" + e, "Ошибка добавления", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
             finally { conn.Close(); }
 
             ZapolnenieStr(_row);

@@ -214,6 +214,7 @@ namespace ReestrRazDoc2
             {
                 MessageBox.Show("Возникла ошибка добавления объекта:\n" + ex.Message
                                 , "Ошибка добавления", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             finally
             {conn.Close();}
@@ -280,6 +281,7 @@ namespace ReestrRazDoc2
             {
                 MessageBox.Show("Возникла ошибка редактирования"
                                 , "Ошибка добавления", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             finally
             {conn.Close();}

@@ -146,6 +146,7 @@ namespace ReestrRazDoc2
                     "Возникла ошибка добавления:\n"
                     + ex, "Ошибка добавления",
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+                return;
             }
             finally
             {
@@ -190,6 +191,7 @@ namespace ReestrRazDoc2
                 System.Windows.Forms.MessageBox.Show("Возникла ошибка редактирования", "Ошибка добавления",
 
                    System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+                return;
             }
             finally
             {

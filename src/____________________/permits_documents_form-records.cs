@@ -42,6 +42,7 @@ namespace ReestrRazDoc2
             catch (Exception exp)
             {
                 MessageBox.Show("Возникла ошибка добавления:\n" + exp, "Ошибка добавления", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             finally
             {
@@ -84,6 +85,7 @@ namespace ReestrRazDoc2
             catch
             {
                 MessageBox.Show("Возникла ошибка добавления", "Ошибка добавления", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             finally
             {

@@ -29,6 +29,9 @@ namespace ReestrRazDoc2.Tests
                 Assert.Equal("2", Sql("SELECT COUNT(*) FROM permits_organizations"));
                 Assert.Equal(2, grid.Rows.Count);
                 Assert.Empty(Errors);
+
+                // Ошибка БД: строка не добавляется и не меняется
+                Rejected(f1, "Add_permits_organizations", "Upd_permits_organizations", grid, "name", "permits_organizations_name", f1.permits_organizationsList);
             }
         }
 
@@ -51,6 +54,9 @@ namespace ReestrRazDoc2.Tests
                 Del(f1, "Del_permits_documents", grid, 2);
                 Assert.Equal("", Sql("SELECT name FROM permits_documents WHERE id = 3"));
                 Assert.Empty(Errors);
+
+                // Ошибка БД: строка не добавляется и не меняется
+                Rejected(f1, "Add_permits_documents", "Upd_permits_documents", grid, "name", "permits_documents_name", f1.permits_documentsList);
             }
         }
 
@@ -80,6 +86,9 @@ namespace ReestrRazDoc2.Tests
                 Del(f1, "Del_individuals", grid, 1);
                 Assert.Equal("1", Sql("SELECT COUNT(*) FROM individuals"));
                 Assert.Empty(Errors);
+
+                // Ошибка БД: строка не добавляется и не меняется
+                Rejected(f1, "Add_individuals", "Upd_individuals", grid, "last_name", "individuals_last_name", f1.individualsList);
             }
         }
 
@@ -99,6 +108,9 @@ namespace ReestrRazDoc2.Tests
                 Del(f1, "Del_fizical", grid, 1);
                 Assert.Equal("1", Sql("SELECT COUNT(*) FROM fizical"));
                 Assert.Empty(Errors);
+
+                // Ошибка БД: строка не добавляется и не меняется
+                Rejected(f1, "Add_fizical", "Upd_fizical", grid, "last_name", "fizical_last_name", f1.fizicalList);
             }
         }
 
@@ -118,6 +130,9 @@ namespace ReestrRazDoc2.Tests
                 Del(f1, "Del_legal_entities", grid, 1);
                 Assert.Equal("1", Sql("SELECT COUNT(*) FROM legal_entities"));
                 Assert.Empty(Errors);
+
+                // Ошибка БД: строка не добавляется и не меняется
+                Rejected(f1, "Add_legal_entities", "Upd_legal_entities", grid, "name", "legal_entities_name", f1.legal_entitiesList);
             }
         }
 
@@ -138,6 +153,9 @@ namespace ReestrRazDoc2.Tests
                 Del(f1, "Del_objects", grid, 2);
                 Assert.Equal("2", Sql("SELECT COUNT(*) FROM objects"));
                 Assert.Empty(Errors);
+
+                // Ошибка БД: строка не добавляется и не меняется
+                Rejected(f1, "Add_objects", "Upd_objects", grid, "tB_property1", "property1", f1.objectsList);
             }
         }
 

@@ -50,6 +50,9 @@ namespace ReestrRazDoc2.Tests
                 Del(f1, "Del_documents", grid, 1);
                 Assert.Equal("1", Sql("SELECT COUNT(*) FROM documents"));
                 Assert.Empty(Errors);
+
+                // Ошибка БД: строка не добавляется и не меняется
+                Rejected(f1, "Add_documents", "Upd_documents", grid, "decision_num", "documents_desicion_num", f1.documentsList);
             }
         }
 
@@ -70,6 +73,9 @@ namespace ReestrRazDoc2.Tests
                 Del(f1, "Del_issued_duplicate", grid, 1);
                 Assert.Equal("1", Sql("SELECT COUNT(*) FROM issued_duplicate"));
                 Assert.Empty(Errors);
+
+                // Ошибка БД: строка не добавляется и не меняется
+                Rejected(f1, "Add_issued_duplicate", "Upd_issued_duplicate", grid, "resolution_num", "issued_duplicate_resolution_num");
             }
         }
 
@@ -91,6 +97,9 @@ namespace ReestrRazDoc2.Tests
                 Del(f1, "Del_stay_documents", grid, 1);
                 Assert.Equal("1", Sql("SELECT COUNT(*) FROM stay_documents"));
                 Assert.Empty(Errors);
+
+                // Ошибка БД: строка не добавляется и не меняется
+                Rejected(f1, "Add_stay_documents", "Upd_stay_documents", grid, "num", "stay_documents_num");
             }
         }
 
@@ -116,6 +125,9 @@ namespace ReestrRazDoc2.Tests
                 Del(f1, "Del_issued_reissuance", grid, 1);
                 Assert.Equal("1", Sql("SELECT COUNT(*) FROM issued_reissuance"));
                 Assert.Empty(Errors);
+
+                // Ошибка БД: строка не добавляется и не меняется
+                Rejected(f1, "Add_issued_reissuance", "Upd_issued_reissuance", grid, "resolution_num", "issued_reissuance_resolution_num");
             }
         }
 
@@ -140,6 +152,9 @@ namespace ReestrRazDoc2.Tests
                 Del(f1, "Del_extend", grid, 1);
                 Assert.Equal("1", Sql("SELECT COUNT(*) FROM extend"));
                 Assert.Empty(Errors);
+
+                // Ошибка БД: строка не добавляется и не меняется
+                Rejected(f1, "Add_extend", "Edit_extend", grid, "apply_num", "extend_apply_num");
             }
         }
     }

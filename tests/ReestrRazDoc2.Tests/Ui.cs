@@ -139,7 +139,8 @@ namespace ReestrRazDoc2.Tests
                 var top = forms.LastOrDefault(f => f.Modal);
                 if (answered || top == null) return;
                 answered = true;
-                answer(top);
+                // Ответ после выхода из обработчика: таймер тикает и в окнах, которые ответ откроет
+                top.BeginInvoke(new Action(() => answer(top)));
             };
             timer.Start();
             try { open(); }
@@ -176,6 +177,25 @@ namespace ReestrRazDoc2.Tests
         public static void Upd(Form1 f1, string item, DataGridView grid, int row, params object[] nameValue)
         {
             Modal(() => Click(f1, item, grid, row), f => { Fill(f, nameValue); Ok(f); });
+        }
+
+        /// <summary>Текст длиннее любого текстового столбца БД: запись с ним БД отвергает</summary>
+        public static readonly string TooLong = new string('ж', 600);
+
+        /// <summary>
+        /// Добавление и изменение первой строки, которые БД отвергает: после окна ошибки таблица и список прежние
+        /// </summary>
+        public static void Rejected(Form1 f1, string add, string upd, DataGridView grid, string field, string cell, List<string> list = null)
+        {
+            int rows = grid.Rows.Count, items = list == null ? 0 : list.Count;
+            object before = grid.Rows[0].Cells[cell].Value;
+            Errors.Clear();
+            Add(f1, add, field, TooLong);
+            Upd(f1, upd, grid, 0, field, TooLong);
+            Assert.Equal(new[] { "Ошибка добавления", "Ошибка добавления" }, Errors);
+            Assert.Equal(rows, grid.Rows.Count);
+            Assert.Equal(before, grid.Rows[0].Cells[cell].Value);
+            if (list != null) Assert.Equal(items, list.Count);
         }
 
         /// <summary>Удаление строки с ответом "Да" на вопрос</summary>
