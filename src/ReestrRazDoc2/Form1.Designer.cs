@@ -54,7 +54,7 @@ namespace ReestrRazDoc2
             this.Add_documents = new System.Windows.Forms.ToolStripButton();
             this.Upd_documents = new System.Windows.Forms.ToolStripButton();
             this.Del_documents = new System.Windows.Forms.ToolStripButton();
-            this.permits_documents = new System.Windows.Forms.TabPage();
+            this.permits_organizations = new System.Windows.Forms.TabPage();
             this.DGV_permits_organizations = new System.Windows.Forms.DataGridView();
             this.permits_organizations_id = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.permits_organizations_name = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -62,7 +62,7 @@ namespace ReestrRazDoc2
             this.Add_permits_organizations = new System.Windows.Forms.ToolStripButton();
             this.Upd_permits_organizations = new System.Windows.Forms.ToolStripButton();
             this.Del_permits_organizations = new System.Windows.Forms.ToolStripButton();
-            this.permits_organizations = new System.Windows.Forms.TabPage();
+            this.permits_documents = new System.Windows.Forms.TabPage();
             this.DGV_permits_documents = new System.Windows.Forms.DataGridView();
             this.permits_documents_id = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.permits_documents_name = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -220,10 +220,10 @@ namespace ReestrRazDoc2
             this.documents.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.DGV_documents)).BeginInit();
             this.toolStrip1.SuspendLayout();
-            this.permits_documents.SuspendLayout();
+            this.permits_organizations.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.DGV_permits_organizations)).BeginInit();
             this.toolStrip2.SuspendLayout();
-            this.permits_organizations.SuspendLayout();
+            this.permits_documents.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.DGV_permits_documents)).BeginInit();
             this.toolStrip3.SuspendLayout();
             this.individuals.SuspendLayout();
@@ -255,8 +255,8 @@ namespace ReestrRazDoc2
             // tabs
             // 
             this.tabs.Controls.Add(this.documents);
-            this.tabs.Controls.Add(this.permits_documents);
             this.tabs.Controls.Add(this.permits_organizations);
+            this.tabs.Controls.Add(this.permits_documents);
             this.tabs.Controls.Add(this.individuals);
             this.tabs.Controls.Add(this.fizical);
             this.tabs.Controls.Add(this.legal_entities);
@@ -466,17 +466,17 @@ namespace ReestrRazDoc2
             this.Del_documents.Text = "toolStripButton3";
             this.Del_documents.Click += new System.EventHandler(this.Del_documents_Click);
             // 
-            // permits_documents
+            // permits_organizations
             // 
-            this.permits_documents.Controls.Add(this.DGV_permits_organizations);
-            this.permits_documents.Controls.Add(this.toolStrip2);
-            this.permits_documents.Location = new System.Drawing.Point(4, 22);
-            this.permits_documents.Name = "permits_documents";
-            this.permits_documents.Padding = new System.Windows.Forms.Padding(3);
-            this.permits_documents.Size = new System.Drawing.Size(1277, 579);
-            this.permits_documents.TabIndex = 1;
-            this.permits_documents.Text = "Справочник органов";
-            this.permits_documents.UseVisualStyleBackColor = true;
+            this.permits_organizations.Controls.Add(this.DGV_permits_organizations);
+            this.permits_organizations.Controls.Add(this.toolStrip2);
+            this.permits_organizations.Location = new System.Drawing.Point(4, 22);
+            this.permits_organizations.Name = "permits_organizations";
+            this.permits_organizations.Padding = new System.Windows.Forms.Padding(3);
+            this.permits_organizations.Size = new System.Drawing.Size(1277, 579);
+            this.permits_organizations.TabIndex = 1;
+            this.permits_organizations.Text = "Справочник органов";
+            this.permits_organizations.UseVisualStyleBackColor = true;
             // 
             // DGV_permits_organizations
             // 
@@ -548,17 +548,17 @@ namespace ReestrRazDoc2
             this.Del_permits_organizations.Text = "toolStripButton3";
             this.Del_permits_organizations.Click += new System.EventHandler(this.Del_permits_organizations_Click);
             // 
-            // permits_organizations
+            // permits_documents
             // 
-            this.permits_organizations.Controls.Add(this.DGV_permits_documents);
-            this.permits_organizations.Controls.Add(this.toolStrip3);
-            this.permits_organizations.Location = new System.Drawing.Point(4, 22);
-            this.permits_organizations.Name = "permits_organizations";
-            this.permits_organizations.Padding = new System.Windows.Forms.Padding(3);
-            this.permits_organizations.Size = new System.Drawing.Size(1277, 579);
-            this.permits_organizations.TabIndex = 2;
-            this.permits_organizations.Text = "Справочник документов";
-            this.permits_organizations.UseVisualStyleBackColor = true;
+            this.permits_documents.Controls.Add(this.DGV_permits_documents);
+            this.permits_documents.Controls.Add(this.toolStrip3);
+            this.permits_documents.Location = new System.Drawing.Point(4, 22);
+            this.permits_documents.Name = "permits_documents";
+            this.permits_documents.Padding = new System.Windows.Forms.Padding(3);
+            this.permits_documents.Size = new System.Drawing.Size(1277, 579);
+            this.permits_documents.TabIndex = 2;
+            this.permits_documents.Text = "Справочник документов";
+            this.permits_documents.UseVisualStyleBackColor = true;
             // 
             // DGV_permits_documents
             // 
@@ -1882,13 +1882,13 @@ namespace ReestrRazDoc2
             ((System.ComponentModel.ISupportInitialize)(this.DGV_documents)).EndInit();
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
-            this.permits_documents.ResumeLayout(false);
-            this.permits_documents.PerformLayout();
+            this.permits_organizations.ResumeLayout(false);
+            this.permits_organizations.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.DGV_permits_organizations)).EndInit();
             this.toolStrip2.ResumeLayout(false);
             this.toolStrip2.PerformLayout();
-            this.permits_organizations.ResumeLayout(false);
-            this.permits_organizations.PerformLayout();
+            this.permits_documents.ResumeLayout(false);
+            this.permits_documents.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.DGV_permits_documents)).EndInit();
             this.toolStrip3.ResumeLayout(false);
             this.toolStrip3.PerformLayout();
@@ -1939,8 +1939,8 @@ namespace ReestrRazDoc2
         #endregion
         private System.Windows.Forms.TabControl tabs;
         private System.Windows.Forms.TabPage documents;
-        private System.Windows.Forms.TabPage permits_documents;
         private System.Windows.Forms.TabPage permits_organizations;
+        private System.Windows.Forms.TabPage permits_documents;
         private System.Windows.Forms.TabPage individuals;
         private System.Windows.Forms.TabPage fizical;
         private System.Windows.Forms.TabPage legal_entities;
