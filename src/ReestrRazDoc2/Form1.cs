@@ -574,7 +574,7 @@ namespace ReestrRazDoc2
                 adp.Fill(dt);
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
-                    DGV_objects.Columns[dt.Rows[i]["column_name"].ToString()].Visible = dt.Rows[i]["visible"].ToString() == "1" ? true : false;
+                    DGV_objects.Columns[dt.Rows[i]["column_name"].ToString()].Visible = dt.Rows[i]["visible"].ToString() == "1";
                     DGV_objects.Columns[dt.Rows[i]["column_name"].ToString()].HeaderText = dt.Rows[i]["name"].ToString();
                 }
             }
@@ -1036,7 +1036,6 @@ namespace ReestrRazDoc2
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)//если нажат крестик
         {
             Application.Exit();//при закрытии формы завершить приложение
-            return;
         }
 
         

@@ -54,11 +54,11 @@ namespace ReestrRazDoc2
         private void LoadItems()
         {
             string strSql = "SELECT * FROM objects_column";
-            MySqlDataAdapter conn = new MySqlDataAdapter(strSql, AutorisClass.Conn);
+            MySqlDataAdapter adapter = new MySqlDataAdapter(strSql, AutorisClass.Conn);
             DataTable table = new DataTable();
             try
             {
-                conn.Fill(table);
+                adapter.Fill(table);
 
                 lab_property1.Text = table.Rows[0]["name"].ToString();
                 lab_property1.Visible = table.Rows[0]["visible"].ToString() == "1";

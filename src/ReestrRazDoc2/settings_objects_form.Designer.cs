@@ -35,7 +35,7 @@ namespace ReestrRazDoc2
             this.dGV = new System.Windows.Forms.DataGridView();
             this.button_save = new System.Windows.Forms.Button();
             this.button_close = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
+            this.button_test_data = new System.Windows.Forms.Button();
             this.object_column = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.object_name = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.object_visible = new System.Windows.Forms.DataGridViewCheckBoxColumn();
@@ -81,17 +81,17 @@ namespace ReestrRazDoc2
             this.button_close.UseVisualStyleBackColor = true;
             this.button_close.Click += new System.EventHandler(this.button_close_Click);
             // 
-            // button1
+            // button_test_data
             // 
-            this.button1.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
-            this.button1.Location = new System.Drawing.Point(13, 462);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(75, 23);
-            this.button1.TabIndex = 3;
-            this.button1.Text = "button1";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Visible = false;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.button_test_data.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
+            this.button_test_data.Location = new System.Drawing.Point(13, 462);
+            this.button_test_data.Name = "button_test_data";
+            this.button_test_data.Size = new System.Drawing.Size(75, 23);
+            this.button_test_data.TabIndex = 3;
+            this.button_test_data.Text = "button1";
+            this.button_test_data.UseVisualStyleBackColor = true;
+            this.button_test_data.Visible = false;
+            this.button_test_data.Click += new System.EventHandler(this.button_test_data_Click);
             // 
             // object_column
             // 
@@ -116,7 +116,7 @@ namespace ReestrRazDoc2
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(421, 509);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.button_test_data);
             this.Controls.Add(this.button_close);
             this.Controls.Add(this.button_save);
             this.Controls.Add(this.dGV);
@@ -134,7 +134,7 @@ namespace ReestrRazDoc2
         private System.Windows.Forms.DataGridView dGV;
         private System.Windows.Forms.Button button_save;
         private System.Windows.Forms.Button button_close;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button button_test_data;
         private System.Windows.Forms.DataGridViewTextBoxColumn object_column;
         private System.Windows.Forms.DataGridViewTextBoxColumn object_name;
         private System.Windows.Forms.DataGridViewCheckBoxColumn object_visible;

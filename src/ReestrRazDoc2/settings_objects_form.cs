@@ -83,8 +83,7 @@ namespace ReestrRazDoc2
             {
                 try
                 {
-                    System.Windows.Forms.DataGridViewRow row = new System.Windows.Forms.DataGridViewRow();
-                    row = dGV.Rows[dGV.Rows.Add()];
+                    System.Windows.Forms.DataGridViewRow row = dGV.Rows[dGV.Rows.Add()];
                     row.Cells["object_column"].Value = dt.Rows[i]["column_name"];
                     row.Cells["object_name"].Value = dt.Rows[i]["name"];
                     row.Cells["object_visible"].Value = dt.Rows[i]["visible"].ToString() == "1";
@@ -98,7 +97,7 @@ namespace ReestrRazDoc2
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void button_test_data_Click(object sender, EventArgs e)
         {
             MySqlConnection conn = new MySqlConnection(AutorisClass.Conn);
             conn.Open();
@@ -147,12 +146,10 @@ namespace ReestrRazDoc2
         {
             const int length = 8;
             const string chars = "abcdefghijklmnopqrstuvwxyzABCDEFGHIJKLMNOPQRSTUVWXYZ0123456789";
-            var result = new string(
+            return new string(
                 Enumerable.Repeat(chars, length)
                           .Select(s => s[random.Next(s.Length)])
                           .ToArray());
-
-            return result;
         }
     }
 }
