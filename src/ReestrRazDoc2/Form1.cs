@@ -578,7 +578,10 @@ namespace ReestrRazDoc2
                     DGV_objects.Columns[dt.Rows[i]["column_name"].ToString()].HeaderText = dt.Rows[i]["name"].ToString();
                 }
             }
-            catch { }
+            catch
+            {
+                MessageBox.Show("Возникла ошибка получения настроек объектов", "Ошибка получения", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
 
         }
         private void Add_objects_Click(object sender, EventArgs e)

@@ -186,9 +186,9 @@ namespace ReestrRazDoc2
                 command.Parameters.AddWithValue("@id", _row.Cells["issued_duplicate_id"].Value);
                 command.ExecuteNonQuery();
             }
-            catch
+            catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show("Возникла ошибка редактирования", "Ошибка добавления",
+                System.Windows.Forms.MessageBox.Show("Возникла ошибка редактирования:\n" + ex, "Ошибка добавления",
 
                    System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
                 return;

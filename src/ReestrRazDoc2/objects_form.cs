@@ -142,6 +142,7 @@ namespace ReestrRazDoc2
             }
             catch (Exception)
             {
+                MessageBox.Show("Возникла ошибка получения настроек объектов", "Ошибка получения", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -277,9 +278,9 @@ namespace ReestrRazDoc2
                 command.Parameters.AddWithValue("@id", _row.Cells["objects_id"].Value);
                 command.ExecuteNonQuery();
             }
-            catch
+            catch (Exception ex)
             {
-                MessageBox.Show("Возникла ошибка редактирования"
+                MessageBox.Show("Возникла ошибка редактирования:\n" + ex
                                 , "Ошибка добавления", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }

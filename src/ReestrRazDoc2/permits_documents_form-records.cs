@@ -75,16 +75,18 @@ namespace ReestrRazDoc2
 
                 cmd.Parameters.AddWithValue("@name", name.Text);
                 cmd.Parameters.AddWithValue("@is_abolition", is_abolition.Checked);
-                cmd.Parameters.AddWithValue("@abolition_date", abolition_date.Value);
-                cmd.Parameters.AddWithValue("@abolition_act", abolition_act.Text);
+                if (is_abolition.Checked) cmd.Parameters.AddWithValue("@abolition_date", abolition_date.Value);
+                else cmd.Parameters.AddWithValue("@abolition_date", null);
+                if (is_abolition.Checked) cmd.Parameters.AddWithValue("@abolition_act", abolition_act.Text);
+                else cmd.Parameters.AddWithValue("@abolition_act", null);
                 cmd.Parameters.AddWithValue("@id", _row.Cells["permits_documents_id"].Value);
 
                 cmd.ExecuteNonQuery();
             }
             //Если возникла ошибка добавления вывести сообщение об ошибке.
-            catch
+            catch (Exception exp)
             {
-                MessageBox.Show("Возникла ошибка добавления", "Ошибка добавления", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Возникла ошибка добавления:\n" + exp, "Ошибка добавления", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             finally
@@ -110,7 +112,8 @@ namespace ReestrRazDoc2
                 else r.Cells["permits_documents_is_abolition"].Value = "";
                 if (is_abolition.Checked) r.Cells["permits_documents_abolition_date"].Value = abolition_date.Value;
                 else r.Cells["permits_documents_abolition_date"].Value = "";
-                r.Cells["permits_documents_abolition_act"].Value = abolition_act.Text;
+                if (is_abolition.Checked) r.Cells["permits_documents_abolition_act"].Value = abolition_act.Text;
+                else r.Cells["permits_documents_abolition_act"].Value = "";
             }
             catch
             {

@@ -72,7 +72,12 @@ namespace ReestrRazDoc2
             {
                 da.Fill(dt);
             }
-            catch (Exception){}
+            catch (Exception ex)
+            {
+                System.Windows.Forms.MessageBox.Show(
+                    "Возникла ошибка получения настроек объектов:\n" + ex.Message, "Ошибка получения",
+                    System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+            }
             
             return dt;
         }

@@ -50,6 +50,10 @@ namespace ReestrRazDoc2.Tests
                 Assert.Equal("Сертификат соответствия", Sql("SELECT name FROM permits_documents WHERE id = 3"));
                 Upd(f1, "Upd_permits_documents", grid, 0, "is_abolition", true, "abolition_date", new DateTime(2025, 3, 1), "abolition_act", "Указ 2");
                 Assert.Equal("1|2025-03-01|Указ 2", Sql("SELECT CONCAT_WS('|', is_abolition, abolition_date, abolition_act) FROM permits_documents WHERE id = 1"));
+                // Снятый флажок упразднения: дата и акт не хранятся, как и при добавлении
+                Upd(f1, "Upd_permits_documents", grid, 1, "is_abolition", false);
+                Assert.Equal("0||", Sql("SELECT CONCAT_WS('|', is_abolition, IFNULL(abolition_date, ''), IFNULL(abolition_act, '')) FROM permits_documents WHERE id = 2"));
+                Assert.Equal("", grid.Rows[1].Cells["permits_documents_abolition_act"].Value);
 
                 Del(f1, "Del_permits_documents", grid, 2);
                 Assert.Equal("", Sql("SELECT name FROM permits_documents WHERE id = 3"));
@@ -188,6 +192,16 @@ namespace ReestrRazDoc2.Tests
                     f.Close();
                 });
                 Assert.Empty(Errors);
+
+                // Настройки не читаются: окно настроек, таблица объектов и диалог объекта сообщают об ошибке
+                Exec("RENAME TABLE objects_column TO objects_column_off");
+                try
+                {
+                    Modal(() => Click(f1, "button_object_settings"), f => f.Close());
+                    Modal(() => Click(f1, "Add_objects"), f => f.Close());
+                }
+                finally { Exec("RENAME TABLE objects_column_off TO objects_column"); }
+                Assert.Equal(new[] { "Ошибка получения", "Ошибка получения", "Ошибка получения" }, Errors);
             }
         }
     }
